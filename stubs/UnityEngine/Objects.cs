@@ -98,6 +98,9 @@ namespace UnityEngine
         /// <summary>Unity's old name for activeSelf.</summary>
         public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
         public bool CompareTag(string t) { return tag == t; }
+        /// <summary>Unity's old shortcuts to the object's bodies.</summary>
+        public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
+        public Rigidbody2D rigidbody2D { get { return GetComponent<Rigidbody2D>(); } }
 
         public void SetActive(bool value)
         {
