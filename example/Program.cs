@@ -15,6 +15,7 @@ public static class Program
             string output = Commands.Run(line);
             if (output == null) break;
             if (output.Length > 0) Console.WriteLine(output);
+            if (Application.QuitRequested) break;
         }
         return 0;
     }
