@@ -678,6 +678,11 @@ public partial class Player : uScriptLogic
          logic_uScriptCon_CompareString_A_175 = (string)local_177_System_String;
          logic_uScriptCon_CompareString_B_175 =  (string)local_179_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_175.In(logic_uScriptCon_CompareString_A_175, logic_uScriptCon_CompareString_B_175);
+         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_175.Same;
+         if (test_0 == true)
+         {
+            Relay_In_337();
+         }
       }
    }
    }

@@ -21,7 +21,7 @@ public class Refugio : uScriptLogic
   /// These settings go unchanged to every Begin, Stop and Resume call. Only the start value is
   /// refreshed before each call.
   /// </summary>
-  uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_2 = (uScript_Lerper.LoopType)(uScript_Lerper.LoopType.PingPong);
+  uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_2 = default(uScript_Lerper.LoopType);
   UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_2 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
   /// <summary>
   /// The door keeps y and z at 1 and narrows x to 0.1. Starting from (1, 1, 1), it ends at (0.1, 1,
@@ -42,7 +42,7 @@ public class Refugio : uScriptLogic
   UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_2;
   bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_2 = (bool)(false);
   uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_4 = new uScriptAct_InterpolateVector3LinearSmooth( );
-  uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_4 = (uScript_Lerper.LoopType)(uScript_Lerper.LoopType.PingPong);
+  uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_4 = default(uScript_Lerper.LoopType);
   UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_4 = new UnityEngine.Vector3( (float)0, (float)0, (float)0 );
   UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_4 = new UnityEngine.Vector3( (float)1, (float)1, (float)1 );
   float logic_uScriptAct_InterpolateVector3LinearSmooth_time_4 = (float)0.1;
@@ -63,7 +63,7 @@ public class Refugio : uScriptLogic
   uScriptAct_GetChildrenByName logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_9 = new uScriptAct_GetChildrenByName( );
   UnityEngine.GameObject logic_uScriptAct_GetChildrenByName_Target_9 = default(UnityEngine.GameObject);
   string logic_uScriptAct_GetChildrenByName_Name_9 = (string)"";
-  uScriptAct_GetChildrenByName.SearchType logic_uScriptAct_GetChildrenByName_SearchMethod_9 = uScriptAct_GetChildrenByName.SearchType.firstOccurrence;
+  uScriptAct_GetChildrenByName.SearchType logic_uScriptAct_GetChildrenByName_SearchMethod_9 = uScriptAct_GetChildrenByName.SearchType.Matches;
   bool logic_uScriptAct_GetChildrenByName_recursive_9 = (bool)(true);
   bool logic_uScriptAct_GetChildrenByName_Out_9 = (bool)(true);
   bool logic_uScriptAct_GetChildrenByName_ChildrenFound_9 = (bool)(true);
@@ -82,7 +82,7 @@ public class Refugio : uScriptLogic
   uScriptAct_GetChildrenByName logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_38 = new uScriptAct_GetChildrenByName( );
   UnityEngine.GameObject logic_uScriptAct_GetChildrenByName_Target_38 = default(UnityEngine.GameObject);
   string logic_uScriptAct_GetChildrenByName_Name_38 = (string)"";
-  uScriptAct_GetChildrenByName.SearchType logic_uScriptAct_GetChildrenByName_SearchMethod_38 = uScriptAct_GetChildrenByName.SearchType.firstOccurrence;
+  uScriptAct_GetChildrenByName.SearchType logic_uScriptAct_GetChildrenByName_SearchMethod_38 = uScriptAct_GetChildrenByName.SearchType.Matches;
   bool logic_uScriptAct_GetChildrenByName_recursive_38 = (bool)(true);
   bool logic_uScriptAct_GetChildrenByName_Out_38 = (bool)(true);
   bool logic_uScriptAct_GetChildrenByName_ChildrenFound_38 = (bool)(true);

@@ -5,10 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime;
 using UnityEngine;
 
-using uScript;
-using uScriptAct;
-using Affdex;
-
 public partial class Spider : uScriptLogic
 {
     private void Relay_Resume_231()

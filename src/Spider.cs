@@ -333,7 +333,7 @@ public partial class Spider : uScriptLogic
    // UnityEngine.Vector3
    UnityEngine.Vector3 logic_uScriptAct_AccessListVector3_Value_75;
    // System.Boolean
-   System.Boolean logic_uScriptAct_Delay_SingleFrame_83 = (bool) true;
+   System.Boolean logic_uScriptAct_Delay_SingleFrame_83 = (bool) false;
    // System.Boolean
    System.Boolean logic_uScriptAct_Delay_DrivenDelay_83 = (bool) false;
    // System.Single
@@ -345,7 +345,7 @@ public partial class Spider : uScriptLogic
    // System.Boolean
    System.Boolean logic_uScriptCon_CompareBool_Bool_97 = (bool) false;
    // System.Boolean
-   System.Boolean logic_uScriptAct_Delay_SingleFrame_98 = (bool) true;
+   System.Boolean logic_uScriptAct_Delay_SingleFrame_98 = (bool) false;
    // System.Boolean
    System.Boolean logic_uScriptAct_Delay_DrivenDelay_98 = (bool) false;
    // System.Boolean
@@ -369,7 +369,7 @@ public partial class Spider : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_114 = default(UnityEngine.GameObject);
    bool logic_uScriptAct_SetBool_Target_115 = (bool) true;
    // System.Boolean
-   System.Boolean logic_uScriptAct_Delay_SingleFrame_117 = (bool) true;
+   System.Boolean logic_uScriptAct_Delay_SingleFrame_117 = (bool) false;
    // System.Boolean
    System.Boolean logic_uScriptAct_Delay_DrivenDelay_117 = (bool) false;
    /// <summary>
@@ -460,9 +460,9 @@ public partial class Spider : uScriptLogic
    // System.Boolean
    bool logic_uScriptAct_SetBool_Target_199 = (bool) false;
    /// <summary>
-   /// SingleFrame is true here, as it is for the delay nodes other than the one further down.
+   /// SingleFrame is false, so this delay waits its timed duration rather than just one frame.
    /// </summary>
-   bool logic_uScriptAct_Delay_SingleFrame_206 = (bool) true;
+   bool logic_uScriptAct_Delay_SingleFrame_206 = (bool) false;
    bool logic_uScriptAct_Delay_DrivenDelay_206 = (bool) false;
    /// <summary>
    /// SendGroup.All sends this custom event to the whole send group, not to one receiver.
@@ -534,8 +534,7 @@ public partial class Spider : uScriptLogic
    // System.Boolean
    bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_246 = (bool) false;
    /// <summary>
-   /// Unlike the other delay nodes in this class, this one has SingleFrame set to false. Keep that
-   /// difference if the delays are ever made to match.
+   /// SingleFrame is false here too, as on every other delay node in this class.
    /// </summary>
    bool logic_uScriptAct_Delay_SingleFrame_248 = (bool) false;
    /// <summary>

@@ -262,7 +262,7 @@ public class UICrossPromotion : uScriptLogic
    System.Boolean logic_uScriptCon_CompareGameObjects_Same_78 = true;
    System.Boolean logic_uScriptCon_CompareGameObjects_Different_78 = true;
    uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_81 = new uScriptAct_InterpolateVector3LinearSmooth( );
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_81 = uScript_Lerper.LoopType.none;
+   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_81 = uScript_Lerper.LoopType.None;
    System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_81 = (float)0;
    System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_81 = (bool)false;
    UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_81 = new Vector3( );
@@ -276,7 +276,7 @@ public class UICrossPromotion : uScriptLogic
    System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Interpolating_81 = true;
    System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_Finished_81 = true;
    uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_82 = new uScriptAct_InterpolateVector3LinearSmooth( );
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_82 = uScript_Lerper.LoopType.none;
+   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_82 = uScript_Lerper.LoopType.None;
    System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_82 = (float)0;
    System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_82 = (bool)false;
    UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_82 = new Vector3( );
@@ -294,7 +294,7 @@ public class UICrossPromotion : uScriptLogic
    UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_85 = default(UnityEngine.AudioClip);
    System.Boolean logic_uScriptAct_PlayAudioSource_Out_85 = true;
    uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_93 = new uScriptAct_InterpolateVector3LinearSmooth( );
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_93 = uScript_Lerper.LoopType.none;
+   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_93 = uScript_Lerper.LoopType.None;
    System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_93 = (float)0;
    System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_93 = (bool)false;
    UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_93 = new Vector3( );
@@ -312,7 +312,7 @@ public class UICrossPromotion : uScriptLogic
    UnityEngine.AudioClip logic_uScriptAct_PlayAudioSource_audioClip_95 = default(UnityEngine.AudioClip);
    System.Boolean logic_uScriptAct_PlayAudioSource_Out_95 = true;
    uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_99 = new uScriptAct_InterpolateVector3LinearSmooth( );
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_99 = uScript_Lerper.LoopType.none;
+   uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_99 = uScript_Lerper.LoopType.None;
    System.Single logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_99 = (float)0;
    System.Boolean logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_99 = (bool)false;
    UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_99 = new Vector3( );

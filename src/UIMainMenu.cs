@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using Pathfinding;
 
 
 
@@ -2860,7 +2859,8 @@ public class UIMainMenu : uScriptLogic
    /// <summary>
    /// Only an unlocked level starts the floor move; the test is NivelActual &lt;=
    /// NivelesDesbloqueados. For example, with 3 unlocked, pressing AbrirPuertas on level 4 plays
-   /// the click sound, sets Bloquear and then stops here.
+   /// the click sound, sets Bloquear and then clears it here through Relay_False_121, whose SetTrue
+   /// test is false, so the click sound does not play again.
    /// </summary>
    void Relay_In_103()
    {
@@ -2872,6 +2872,10 @@ public class UIMainMenu : uScriptLogic
          if (test)
          {
             Relay_Begin_118();
+         }
+         else
+         {
+            Relay_False_121();
          }
       }
    }
@@ -3202,7 +3206,7 @@ public class UIMainMenu : uScriptLogic
    /// <summary>
    /// Sets Bloquear before the door sequence starts. From then on a new touch starts no raycast, so
    /// the doors and the level load cannot be triggered again by touch. The flag is set before the
-   /// unlock test in Relay_In_103 runs.
+   /// unlock test in Relay_In_103 runs, which clears it again for a locked level.
    /// </summary>
    void Relay_True_121()
    {
