@@ -252,6 +252,7 @@ namespace UnityEngine
             Resources.Reset();
             Screen.Reset();
             Application.QuitRequested = false;
+            UnityEngine.Advertisements.Advertisement.Reset();
         }
     }
 }
