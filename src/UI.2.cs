@@ -1,15 +1,7 @@
 using System;
 using UnityEngine;
 
-/// <summary>
-/// Places this graph under the "Graphs" group in the uScript node palette. The display name is left
-/// as "Untitled".
-/// </summary>
-[NodePath("Graphs")]
-
-[FriendlyNameAttribute("Untitled", "")]
-[Serializable]
-public class UI : uScriptLogic
+public partial class UI : uScriptLogic
 {
     /// <summary>
     /// Public fields such as this one appear as graph variables in the Inspector. Values set there

@@ -1,4 +1,3 @@
-using hyengine;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -9,15 +9,6 @@ using UnityEngine.Rendering;
 using UnityEngine.UI;
 using UnityEngine.Video;
 using UnityEngine.Playables;
-using Detox.Flowchart;
-using Detox.ScriptView;
-using Detox.ScriptView.Actions;
-using Detox.ScriptView.Conditionals;
-using Detox.ScriptView.Events;
-using Detox.ScriptView.Functions;
-using Detox.ScriptView.Logging;
-using Detox.ScriptView.Operators;
-using Detox.ScriptView.Properties;
 
 
 public partial class UI : uScriptLogic
@@ -70,6 +61,8 @@ public partial class UI : uScriptLogic
             logic_uScriptCon_CompareString_A_216 = local_209_System_String;
         logic_uScriptCon_CompareString_B_216 = local_213_System_String;
         logic_uScriptCon_CompareString_uScriptCon_CompareString_216.In(logic_uScriptCon_CompareString_A_216, logic_uScriptCon_CompareString_B_216);
+        bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_216.Same;
+        if ( test == true ) { Relay_In_210();}
         }
     /// <summary>
     /// Turns panning on, then records the current finger ID as the owner.

@@ -1,6 +1,10 @@
 using System;
 using UnityEngine;
 
+/// <summary>
+/// Places this graph under the "Graphs" group in the uScript node palette. The display name is left
+/// as "Untitled".
+/// </summary>
 [NodePath("Graphs")]
 
 [FriendlyName("Untitled","")]
