@@ -30,9 +30,9 @@ public static partial class Scenes
     static void Level(int n)
     {
         Master();
-        BuildLevelProps(n);
         BuildCanvas(n);
         BuildPlayer(n);
+        BuildLevelProps(n);
         BuildSpiders(n);
         BuildTutorial(n);
     }
