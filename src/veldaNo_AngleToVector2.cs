@@ -3,8 +3,7 @@ using System;
 #pragma warning disable 0219, 0162 
 
 /// <summary>
-/// This node has no In method, so it only exposes an Out that is always true and produces no
-/// vector.
+/// The inverse of Vector2 To Angle: the angle is in degrees, 0 along +x and 90 along +y.
 /// </summary>
 [FriendlyNameAttribute("Angle To Vector2", "Converts an Angle into a Vector2.")]
 [NodeHelp("")]
@@ -16,4 +15,12 @@ public class veldaNo_AngleToVector2 : uScriptLogic
 {
     public bool Out { get { return true; } }
 
+    public void In([FriendlyNameAttribute("Angle", "The Angle in degrees you want to convert into a Vector2.")]
+    float angle, [FriendlyNameAttribute("Vector2", "The resulting Vector2 direction, of length 1.")]
+    out Vector2 direction)
+    {
+        // Counterclockwise from +x, so 135 gives (-0.707, 0.707) and 270 gives (0, -1).
+        float radians = angle * Mathf.Deg2Rad;
+        direction = new Vector2(Mathf.Cos(radians), Mathf.Sin(radians));
+    }
 }
