@@ -299,6 +299,6 @@ namespace UnityEngine
     public static partial class Engine
     {
         static partial void PhysicsStep() { Physics.Step(); }
-        static partial void ResetPhysics() { Physics.touching.Clear(); Physics.gravity = new Vector3(0, -9.81f, 0); }
+        static partial void ResetPhysics() { Physics.touching.Clear(); Physics.gravity = new Vector3(0, -9.81f, 0); Physics2D.gravity = new Vector2(0, -9.81f); }
     }
 }
