@@ -51,7 +51,7 @@ public static partial class Scenes
 
         Sound("Musica", 60f).loop = true;
         Sound("MusicaLevelCompleted", 4f);
-        Sound("SonidoAscensorCerrar", 1f);
+        Sound("SonidoAscensorCerrar", 1.2f);
         Sound("SonidoCuentaAtras", 0.5f);
         Sound("SonidoCuentaAtrasGo", 0.5f);
         Sound("SonidoMaquinaEscribir", 0.05f);
