@@ -1,6 +1,7 @@
 // The example program: it does the engine's part for the game. It registers the scenes built in
-// code (Scenes.cs), loads the first one, then reads commands from standard input, one a line, and
-// runs the frame loop for them (Commands.cs). README lists the commands.
+// code (Scenes.cs), loads the first one (or the one named on the command line), then reads
+// commands from standard input, one a line, and runs the frame loop for them (Commands.cs).
+// README lists the commands.
 using System;
 using UnityEngine;
 
@@ -8,7 +9,7 @@ public static class Program
 {
     public static int Main(string[] args)
     {
-        Host.Start();
+        Host.Start(args.Length > 0 ? args[0] : Host.FirstScene);
         string line;
         while ((line = Console.ReadLine()) != null)
         {

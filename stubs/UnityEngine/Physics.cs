@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's physics: colliders as axis-aligned boxes or spheres with layer,
 // enabled and isTrigger; Physics.Raycast and CheckSphere against them with layer masks; trigger
-// overlaps raising OnTriggerEnter/OnTriggerExit(Collider) on both objects once a frame; Rigidbody
-// velocity, forces and gravity moving non-kinematic bodies (no collision response).
+// overlaps raising OnTriggerEnter/OnTriggerExit(Collider) on both objects once a frame (a pair
+// needs a Rigidbody on one side, as in Unity); Rigidbody velocity, forces and gravity moving
+// non-kinematic bodies (no collision response).
 using System;
 using System.Collections.Generic;
 
@@ -268,6 +269,9 @@ namespace UnityEngine
                     Collider a = live[i], b = live[j];
                     if (!a.isTrigger && !b.isTrigger) continue;
                     if (a.gameObject == b.gameObject) continue;
+                    // As in Unity: a pair needs a Rigidbody on one side, and the colliders of one body don't meet.
+                    Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
+                    if (ra == null ? rb == null : ra == rb) continue;
                     if (a.Overlaps(b)) now.Add((a, b));
                 }
             foreach (var pair in now) if (!touching.Contains(pair)) Tell(pair, "OnTriggerEnter");
