@@ -43,9 +43,9 @@ public class PropsTests
         Assert.Equal(new Vector3(0f, 8f, 0f), Camera());
         Commands.Run("pinch 540 360 740 360 550 360 730 360");
         Assert.Equal(new Vector3(0f, 28f, 0f), Camera());
-        Commands.Run("pinch 340 360 940 360 630 360 650 360");
+        Commands.Run("pinch 340 500 940 500 630 500 650 500");
         Assert.Equal(45f, Camera().y);
-        Commands.Run("pinch 630 360 650 360 40 360 1240 360");
+        Commands.Run("pinch 630 500 650 500 40 500 1240 500");
         Assert.Equal(8f, Camera().y);
     }
 
