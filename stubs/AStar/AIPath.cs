@@ -14,6 +14,10 @@ public class AIPath : MonoBehaviour
 
     public bool TargetReached { get { return reached; } }
 
+    /// <summary>Switched on, it sets out anew (A* searches a new path), so it tells of an arrival
+    /// again even where it already stands.</summary>
+    void OnEnable() { reached = false; }
+
     void Update()
     {
         if (target == null) return;
