@@ -47,7 +47,7 @@ public static partial class Scenes
         graph.Objetivo = target;
         graph.Exclamacion = SpiderMarker(spider, "Exclamacion");
         graph.Interrogacion = SpiderMarker(spider, "Interrogacion");
-        graph.Radio = 0.25f;
+        graph.Radio = 1.5f;
         graph.VelocidadNormal = 1f;
         graph.VelocidadPersecucion = 2.5f;
         // The sight ray stops on the player (Default layer) and on walls (layer 9).

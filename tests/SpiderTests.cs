@@ -105,7 +105,7 @@ public class SpiderTests
     {
         RunInThePen();
         Play.Frames(55);
-        Assert.Equal(2.5f, Path("Arana1").speed);
+        Assert.True(Path("Arana1").speed == 2.5f && Shown(Graph("Arana1").Interrogacion));
         Play.Frames(30);
         Assert.Equal("ataque1", Animation("Arana2"));
         Assert.Equal(1f, Path("Arana1").speed);
