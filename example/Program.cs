@@ -24,7 +24,7 @@ public static class Program
 /// <summary>Starts the program: every scene registered, the first one loaded.</summary>
 public static class Host
 {
-    public const string FirstScene = "MenuPrincipal";
+    public const string FirstScene = "Cookies";
 
     public static void Start() { Start(FirstScene); }
 

@@ -7,6 +7,7 @@ public static partial class Scenes
 {
     public static void RegisterAll()
     {
+        Engine.RegisterScene("Cookies", Cookies);
         Engine.RegisterScene("MenuPrincipal", MenuPrincipal);
         for (int level = 1; level <= 25; level++)
         {

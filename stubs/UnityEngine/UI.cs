@@ -1,5 +1,6 @@
 // Stand-in for Unity's UI (UnityEngine.UI) and RectTransform: plain components holding the fields
-// the game reads and writes (text, sprite, scroll value, grid layout, size). Nothing is drawn.
+// the game reads and writes (text, sprite, scroll value, grid layout, size). Nothing is drawn; the grid
+// places its cells.
 namespace UnityEngine
 {
     /// <summary>A UI element's rectangle; here a component beside the object's Transform.</summary>
@@ -44,5 +45,19 @@ namespace UnityEngine.UI
         public Vector2 spacing { get; set; }
         public GridConstraint constraint { get; set; }
         public int constraintCount { get; set; } = 2;
+
+        /// <summary>Each frame, as Unity's layout rebuild: the active children in rows of constraintCount
+        /// cells, from the object's place (its top-left corner) rightwards and down.</summary>
+        internal override void EngineStep(float deltaTime)
+        {
+            int i = 0, columns = Mathf.Max(1, constraintCount);
+            foreach (Transform child in transform)
+            {
+                if (!child.gameObject.activeSelf) continue;
+                float x = (i % columns) * (cellSize.x + spacing.x) + cellSize.x / 2, y = (i / columns) * (cellSize.y + spacing.y) + cellSize.y / 2;
+                child.localPosition = new Vector3(x, -y, child.localPosition.z);
+                i++;
+            }
+        }
     }
 }
