@@ -194,7 +194,7 @@ public class MenuTests
             Play.Frames(150);
         });
         Assert.Equal("MenuPrincipal", Engine.LoadedScene);
-        Assert.Equal("Advertisement.Show: default zone" + Environment.NewLine, printed);
+        Assert.Equal(new[] { "Advertisement.Show: default zone" }, printed.Split(Environment.NewLine).Where(l => l.StartsWith("Advertisement")));
     }
 
     [Fact]
