@@ -70,15 +70,15 @@ public class PlayerTests
     }
 
     [Fact]
-    public void MuerteTurnsThePlayerIntoTheRagdollAndEndsTheGame()
+    public void MuerteTurnsThePlayerIntoTheRagdollPushedAlongIt()
     {
         StartLevel();
-        Commands.Run("key UpArrow");
+        // Into the spider Arana1, which looks west: it sends "Muerte" with its forward.
+        Commands.Run("move PlayerObjetivo 7 0 4.5");
+        Commands.Run("move Player 7 0 4.5");
         Play.Frames(50);
-        Vector3 pose = At("Player");
-        new uScriptAct_SendCustomEventVector3().SendCustomEvent("Muerte", Vector3.right, uScriptCustomEvent.SendGroup.All, Commands.Find("Musica"));
-        Play.Frames(50);
-        Assert.True(At("Ragdoll").x > pose.x && At("Ragdoll").z == pose.z);
+        Assert.True(At("Ragdoll").x < 7 && At("Ragdoll").z == 4.5f);
+        Assert.Equal(new Vector3(1000, 0, 0), At("Player"));
         Assert.False(Player.GetComponent<Player_Component>().enabled);
         Assert.True(!Playing("Musica") && Playing("MusicaMuerte"));
         Play.Frames(100);
