@@ -1,8 +1,8 @@
 // Stand-in for the Unity engine's physics: colliders as axis-aligned boxes or spheres with layer,
 // enabled and isTrigger; Physics.Raycast and CheckSphere against them with layer masks; trigger
 // overlaps raising OnTriggerEnter/OnTriggerExit(Collider) on both objects once a frame (a pair
-// needs a Rigidbody on one side, as in Unity); Rigidbody velocity, forces and gravity moving
-// non-kinematic bodies (no collision response).
+// needs a Rigidbody on one side; a collider switched off leaves without an exit, as in Unity);
+// Rigidbody velocity, forces and gravity moving non-kinematic bodies (no collision response).
 using System;
 using System.Collections.Generic;
 
@@ -276,7 +276,7 @@ namespace UnityEngine
                 }
             foreach (var pair in now) if (!touching.Contains(pair)) Tell(pair, "OnTriggerEnter");
             foreach (var pair in new List<(Collider, Collider)>(touching))
-                if (!now.Contains(pair)) Tell(pair, "OnTriggerExit");
+                if (!now.Contains(pair) && pair.Item1.Live && pair.Item2.Live) Tell(pair, "OnTriggerExit");
             touching.Clear();
             touching.UnionWith(now);
         }
