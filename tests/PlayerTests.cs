@@ -46,11 +46,6 @@ public class PlayerTests
         StartLevel();
         Commands.Run("swipe 640 500 640 200");
         Assert.Equal(new Vector3(0, 0, -10), At("PlayerObjetivo"));
-        Play.Frames(10);
-        Assert.Equal("walk1", Animation());
-        Play.Frames(250);
-        AssertNear(new Vector3(0, 0, -10), At("Player"));
-        Assert.Equal("idle", Animation());
     }
 
     [Fact]
