@@ -692,11 +692,10 @@ public partial class UI : uScriptLogic
         logic_veldaNo_SetActive_Target_138 = local_56_UnityEngine_GameObject_objectList.ToArray();
         logic_veldaNo_SetActive_veldaNo_SetActive_138.Inactive(logic_veldaNo_SetActive_Target_138, logic_veldaNo_SetActive_ApplyToChildren_138);
         bool test_2 = logic_veldaNo_SetActive_veldaNo_SetActive_138.Out;
-        // Both Relay_Active_138 and this relay continue to Relay_Play_154 and Relay_In_157,
-        // whichever state local_140 ends in.
+        // Both Relay_Active_138 and this relay continue to Relay_In_157, whichever state local_140
+        // ends in.
         if ( test_2 == true )
         {
-            Relay_Play_154();
             Relay_In_157();
         }
     }
