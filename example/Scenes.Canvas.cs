@@ -15,39 +15,39 @@ public static partial class Scenes
         ui.Escala = new Vector3(-0.025f, -0.025f, -0.025f);
         ui.Tiempo = 1f;
 
-        var camera = UIChild(canvas, "Camera", 0, 0, -100).AddComponent<Camera>();
+        var camera = Child(canvas, "Camera", 0, 0, -100).AddComponent<Camera>();
         camera.orthographic = true;
         camera.orthographicSize = 360;
 
         Button(canvas, "Start", 0, 0);
         Button(canvas, "Pausa", 560, 300);
-        GameObject countdown = UIChild(canvas, "PanelCuentaAtras", 0, 0, 0);
-        foreach (string digit in new[] { "3", "2", "1", "Go" }) UIChild(countdown, digit, 0, 0, 0);
+        GameObject countdown = Child(canvas, "PanelCuentaAtras", 0, 0, 0);
+        foreach (string digit in new[] { "3", "2", "1", "Go" }) Child(countdown, digit, 0, 0, 0);
 
-        GameObject game = UIChild(canvas, "PanelJuego", 0, 0, 0);
+        GameObject game = Child(canvas, "PanelJuego", 0, 0, 0);
         Button(game, "BotonMoverCamara", -560, -300);
         Button(game, "BotonCambiarCamara", -420, -300);
         Button(game, "BotonCorrer", 560, -300);
         Button(game, "BotonAndar", 560, -300);
 
-        GameObject pause = UIChild(canvas, "PanelPausa", 0, 0, 0);
+        GameObject pause = Child(canvas, "PanelPausa", 0, 0, 0);
         Button(pause, "Restart", -150, -150);
         Button(pause, "MenuPrincipal", 150, -150);
 
-        GameObject over = UIChild(canvas, "PanelGameOver", 0, 0, 0);
+        GameObject over = Child(canvas, "PanelGameOver", 0, 0, 0);
         Text(over, "Dead", 0, 150);
         Button(over, "Restart", -150, -150);
         Button(over, "MenuPrincipal", 150, -150);
 
-        GameObject cleared = UIChild(canvas, "PanelLevelCompleted", 0, 0, 0);
+        GameObject cleared = Child(canvas, "PanelLevelCompleted", 0, 0, 0);
         Text(cleared, "Level", 0, 200);
         Text(cleared, "Cleared", 0, 100);
         Button(cleared, "Siguiente", 0, -150);
 
         // The lift doors stand open, where the graph's closing tweens start.
-        UIChild(canvas, "SueloAscensor", -400, 480, -1);
-        UIChild(canvas, "PuertaD", -400, 0, -2);
-        UIChild(canvas, "PuertaI", 400, 0, -2);
+        Child(canvas, "SueloAscensor", -400, 480, -1);
+        Child(canvas, "PuertaD", -400, 0, -2);
+        Child(canvas, "PuertaI", 400, 0, -2);
 
         Sound("Musica", 60f).loop = true;
         Sound("MusicaLevelCompleted", 4f);
@@ -57,30 +57,11 @@ public static partial class Scenes
         Sound("SonidoMaquinaEscribir", 0.05f);
     }
 
-    static GameObject UIChild(GameObject parent, string name, float x, float y, float z)
-    {
-        var go = new GameObject(name);
-        go.layer = 5;
-        go.transform.SetParent(parent.transform, false);
-        go.transform.localPosition = new Vector3(x, y, z);
-        return go;
-    }
 
-    /// <summary>A button the UI camera's raycast (layer 5) hits: 120x80 pixels.</summary>
-    static void Button(GameObject parent, string name, float x, float y)
-    {
-        UIChild(parent, name, x, y, 0).AddComponent<BoxCollider>().size = new Vector3(120, 80, 1);
-    }
 
     static void Text(GameObject parent, string name, float x, float y)
     {
-        UIChild(parent, name, x, y, 0).AddComponent<UnityEngine.UI.Text>();
+        Child(parent, name, x, y, 0).AddComponent<UnityEngine.UI.Text>();
     }
 
-    static AudioSource Sound(string name, float seconds)
-    {
-        var source = new GameObject(name).AddComponent<AudioSource>();
-        source.clip = AudioClip.Create(name, seconds);
-        return source;
-    }
 }

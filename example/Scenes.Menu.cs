@@ -33,56 +33,37 @@ public static partial class Scenes
         canvas.AddComponent<UIMainMenu_Component>().ExposedVariables.Tiempo = 1f;
         canvas.AddComponent<UICrossPromotion_Component>().URL =
             Environment.GetEnvironmentVariable("CROSS_PROMOTION_URL") ?? DefaultCrossPromotionURL;
-        MenuButton("Start", canvas, 0, -100);
-        MenuButton("Quit", canvas, 0, -250);
-        MenuSound("SonidoBoton", canvas, 0.2f);
-        MenuSound("SonidoAscensorCerrar", canvas, 1f);
-        MenuSound("SonidoClick", canvas, 0.2f);
+        Button(canvas, "Start", 0, -100, 100, 100);
+        Button(canvas, "Quit", 0, -250, 100, 100);
+        Sound("SonidoBoton", 0.2f);
+        Sound("SonidoAscensorCerrar", 1f);
+        Sound("SonidoClick", 0.2f);
 
-        GameObject lift = MenuChild("AscensorPanel", canvas, 0, -1000, 0);
-        MenuChild("NumeroPlanta", lift, 0, 300, 0).AddComponent<Text>();
-        MenuChild("SueloAscensor", lift, -400, 480, -1);
-        MenuChild("PuertaD", lift, -400, 0, -2);
-        MenuChild("PuertaI", lift, 400, 0, -2);
-        MenuChild("Candado", lift, 0, 0, -3);
-        MenuChild("TextoLocked", lift, 0, -60, -3);
-        MenuButton("Arriba", lift, 500, 150);
-        MenuButton("AbrirPuertas", lift, 500, 0);
-        MenuButton("Abajo", lift, 500, -150);
-        MenuButton("Volver", lift, -500, -280);
-        MenuButton("MasJuegos", lift, 500, -280);
+        GameObject lift = Child(canvas, "AscensorPanel", 0, -1000, 0);
+        Child(lift, "NumeroPlanta", 0, 300, 0).AddComponent<Text>();
+        Child(lift, "SueloAscensor", -400, 480, -1);
+        Child(lift, "PuertaD", -400, 0, -2);
+        Child(lift, "PuertaI", 400, 0, -2);
+        Child(lift, "Candado", 0, 0, -3);
+        Child(lift, "TextoLocked", 0, -60, -3);
+        Button(lift, "Arriba", 500, 150, 100, 100);
+        Button(lift, "AbrirPuertas", 500, 0, 100, 100);
+        Button(lift, "Abajo", 500, -150, 100, 100);
+        Button(lift, "Volver", -500, -280, 100, 100);
+        Button(lift, "MasJuegos", 500, -280, 100, 100);
 
-        GameObject more = MenuChild("PanelCrossPromotion", canvas, 0, 1000, 0);
-        MenuButton("AtrasMasJuegos", more, -500, -280);
-        GameObject grid = MenuChild("CrossPromotion", more, -300, 250, 0);
+        GameObject more = Child(canvas, "PanelCrossPromotion", 0, 1000, 0);
+        Button(more, "AtrasMasJuegos", -500, -280, 100, 100);
+        GameObject grid = Child(more, "CrossPromotion", -300, 250, 0);
         grid.AddComponent<RectTransform>();
         var layout = grid.AddComponent<GridLayoutGroup>();
         layout.cellSize = new Vector2(128, 128);
         layout.spacing = new Vector2(20, 20);
         layout.constraintCount = 4;
-        MenuButton("CrossPromotionGame", grid, 64, -64, 128).AddComponent<Image>();
-        MenuChild("Scrollbar", more, 400, 0, 0).AddComponent<Scrollbar>();
+        Button(grid, "CrossPromotionGame", 64, -64, 128, 128).AddComponent<Image>();
+        Child(more, "Scrollbar", 400, 0, 0).AddComponent<Scrollbar>();
     }
 
-    static GameObject MenuChild(string name, GameObject parent, float x, float y, float z)
-    {
-        var go = new GameObject(name);
-        go.transform.SetParent(parent.transform, false);
-        go.transform.localPosition = new Vector3(x, y, z);
-        return go;
-    }
 
-    /// <summary>A button: layer 5 with a box collider, so the menu's raycast from "Camera" hits it.</summary>
-    static GameObject MenuButton(string name, GameObject parent, float x, float y, float size = 100)
-    {
-        GameObject go = MenuChild(name, parent, x, y, 0);
-        go.layer = 5;
-        go.AddComponent<BoxCollider>().size = new Vector3(size, size, 1);
-        return go;
-    }
 
-    static void MenuSound(string name, GameObject parent, float seconds)
-    {
-        MenuChild(name, parent, 0, 0, 0).AddComponent<AudioSource>().clip = AudioClip.Create(name, seconds);
-    }
 }

@@ -53,14 +53,14 @@ public static partial class Scenes
             rb.useGravity = false;
         }
 
-        PlayerWall(new Vector3(0, 0.5f, 11), new Vector3(23, 1, 1));
-        PlayerWall(new Vector3(0, 0.5f, -11), new Vector3(23, 1, 1));
-        PlayerWall(new Vector3(11, 0.5f, 0), new Vector3(1, 1, 23));
-        PlayerWall(new Vector3(-11, 0.5f, 0), new Vector3(1, 1, 23));
+        Wall("Muro", new Vector3(0, 0.5f, 11), new Vector3(23, 1, 1));
+        Wall("Muro", new Vector3(0, 0.5f, -11), new Vector3(23, 1, 1));
+        Wall("Muro", new Vector3(11, 0.5f, 0), new Vector3(1, 1, 23));
+        Wall("Muro", new Vector3(-11, 0.5f, 0), new Vector3(1, 1, 23));
 
-        PlayerSound(null, "MusicaMuerte", 4f, false);
-        PlayerSound(null, "MusicaPersecucion", 30f, true);
-        PlayerSound(null, "SonidoCorrer", 0.5f, true);
+        Sound("MusicaMuerte", 4f);
+        Sound("MusicaPersecucion", 30f).loop = true;
+        Sound("SonidoCorrer", 0.5f).loop = true;
 
         // The shelter at the west end of the start row: the approach trigger opens its door, the
         // inner trigger "Refugio" keeps the player safe.
@@ -68,7 +68,7 @@ public static partial class Scenes
         refugio.AddComponent<Refugio_Component>();
         PlayerTrigger(refugio, "Refugio", new Vector3(-10, 0.5f, 0), new Vector3(1, 1, 1));
         PlayerChild(refugio, "RefugioPuerta", new Vector3(-9.5f, 0.5f, 0));
-        PlayerSound(refugio, "SonidoAscensorAbrir", 0.5f, false);
+        Sound("SonidoAscensorAbrir", 0.5f);
 
         // The elevator at the east end of the start row: its doors open on approach; the cabin
         // "AscensorCaja" rides down with "Ascensor".
@@ -78,7 +78,7 @@ public static partial class Scenes
         PlayerTrigger(ascensor, "AscensorCaja", new Vector3(10, 0.5f, 0), new Vector3(1, 1, 1));
         PlayerChild(zona, "AscensorPuertaDerecha", new Vector3(9.5f, 0.5f, -0.25f));
         PlayerChild(zona, "AscensorPuertaIzquierda", new Vector3(9.5f, 0.5f, 0.25f));
-        PlayerSound(zona, "SonidoAscensor", 3f, false);
+        Sound("SonidoAscensor", 3f);
     }
 
     /// <summary>The bone chain the player and its ragdoll share, matched by order.</summary>
@@ -97,12 +97,6 @@ public static partial class Scenes
         return go;
     }
 
-    static void PlayerWall(Vector3 position, Vector3 size)
-    {
-        GameObject wall = PlayerChild(null, "Muro", position);
-        wall.layer = 9;
-        wall.AddComponent<BoxCollider>().size = size;
-    }
 
     static GameObject PlayerTrigger(GameObject parent, string name, Vector3 position, Vector3 size)
     {
@@ -113,10 +107,4 @@ public static partial class Scenes
         return go;
     }
 
-    static void PlayerSound(GameObject parent, string name, float seconds, bool loop)
-    {
-        var source = PlayerChild(parent, name, Vector3.zero).AddComponent<AudioSource>();
-        source.clip = AudioClip.Create(name, seconds);
-        source.loop = loop;
-    }
 }

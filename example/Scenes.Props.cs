@@ -35,8 +35,8 @@ public static partial class Scenes
         blastCollider.enabled = false;
         blast.SetActive(false);
         mine.AddComponent<Mine_Component>();
-        PropsSound("SonidoMina", 1f);
-        PropsSound("SonidoExplosion", 1.5f);
+        Sound("SonidoMina", 1f);
+        Sound("SonidoExplosion", 1.5f);
     }
 
     /// <summary>A fire trap: its trigger collider (off until the flames are up) and "Fuego", the
@@ -76,8 +76,4 @@ public static partial class Scenes
         grid.DistanciaZ = 1f;
     }
 
-    static void PropsSound(string name, float seconds)
-    {
-        new GameObject(name).AddComponent<AudioSource>().clip = AudioClip.Create(name, seconds);
-    }
 }

@@ -24,8 +24,8 @@ public static partial class Scenes
         BuildSpider("Arana2", new Vector3(4.5f, 0, 7.5f), 180f, points);
 
         // The pen's west and south walls, from x = z = 1.75 on, into the level's outer walls.
-        SpiderWall(new Vector3(2f, 0.5f, 7f), new Vector3(0.5f, 1, 10.5f));
-        SpiderWall(new Vector3(7f, 0.5f, 2f), new Vector3(10.5f, 1, 0.5f));
+        Wall("MuroAranas", new Vector3(2f, 0.5f, 7f), new Vector3(0.5f, 1, 10.5f));
+        Wall("MuroAranas", new Vector3(7f, 0.5f, 2f), new Vector3(10.5f, 1, 0.5f));
 
         var alarm = new GameObject("SonidoAlarma").AddComponent<AudioSource>();
         alarm.clip = AudioClip.Create("SonidoAlarma", 0.5f);
@@ -79,10 +79,4 @@ public static partial class Scenes
         return marker;
     }
 
-    static void SpiderWall(Vector3 position, Vector3 size)
-    {
-        var wall = new GameObject("MuroAranas") { layer = 9 };
-        wall.transform.position = position;
-        wall.AddComponent<BoxCollider>().size = size;
-    }
 }
