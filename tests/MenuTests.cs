@@ -12,12 +12,11 @@ using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Play;
 
 public class MenuTests
 {
     static string Floor() { return GameObject.Find("NumeroPlanta").GetComponent<Text>().text; }
-    static bool Active(string name) { return Commands.Find(name).activeInHierarchy; }
-    static Vector3 Local(string name) { return Commands.Find(name).transform.localPosition; }
 
     /// <summary>The program started with this many levels unlocked (the saved progress), the menu up.</summary>
     static void StartMenu(int unlocked = 1)
@@ -44,21 +43,6 @@ public class MenuTests
         try { play(); }
         finally { Console.SetOut(was); }
         return output.ToString();
-    }
-
-    /// <summary>The custom events heard from now on, by a listener kept across scene loads.</summary>
-    static List<string> Listen()
-    {
-        var heard = new List<string>();
-        var ear = new GameObject("Oyente");
-        ear.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
-        UnityEngine.Object.DontDestroyOnLoad(ear);
-        return heard;
-    }
-
-    static void Send(string eventName)
-    {
-        new uScriptAct_SendCustomEvent().SendCustomEvent(eventName, uScriptCustomEvent.SendGroup.All, GameObject.Find("_uScript"));
     }
 
     [Fact]

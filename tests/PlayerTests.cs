@@ -2,25 +2,13 @@
 // played through the example's level scene and commands, then the rules the jobs rest on.
 using UnityEngine;
 using Xunit;
+using static Play;
 
 public class PlayerTests
 {
     static GameObject Player { get { return Commands.Find("Player"); } }
-    static Vector3 At(string name) { return Commands.Find(name).transform.position; }
     static string Animation() { return Player.GetComponent<Animation>().Playing; }
-    static bool Active(string name) { return Commands.Find(name).activeInHierarchy; }
-    static bool Playing(string name) { return Commands.Find(name).GetComponent<AudioSource>().isPlaying; }
     static bool Noise() { return Commands.Find("PlayerSonido").GetComponent<CapsuleCollider>().enabled; }
-    static string Text(string name) { return Commands.Find(name).GetComponent<UnityEngine.UI.Text>().text; }
-
-    /// <summary>A level whose countdown is over: the player can move.</summary>
-    static void StartLevel()
-    {
-        Host.Start("Nivel1");
-        Play.Frames(2);
-        Play.Tap("Start");
-        Play.Frames(150);
-    }
 
     static void AssertNear(Vector3 expected, Vector3 actual)
     {
@@ -30,7 +18,7 @@ public class PlayerTests
     [Fact]
     public void ArrowKeySlidesTheTargetToTheWallAndThePlayerWalksThere()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         Commands.Run("key DownArrow");
         Assert.Equal(new Vector3(0, 0, -10), At("PlayerObjetivo"));
         Play.Frames(10);
@@ -43,7 +31,7 @@ public class PlayerTests
     [Fact]
     public void SwipeSlidesTheTargetTheWayOfTheDrag()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         Commands.Run("swipe 640 500 640 200");
         Assert.Equal(new Vector3(0, 0, -10), At("PlayerObjetivo"));
     }
@@ -51,7 +39,7 @@ public class PlayerTests
     [Fact]
     public void RunButtonRunsAndWalkButtonSneaksAgain()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         Play.Tap("BotonCorrer");
         Assert.True(Active("BotonAndar") && !Active("BotonCorrer"));
         Assert.Equal(4f, Player.GetComponent<AIPath>().speed);
@@ -67,7 +55,7 @@ public class PlayerTests
     [Fact]
     public void MuerteTurnsThePlayerIntoTheRagdollPushedAlongIt()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         // Into the spider Arana1, which looks west: it sends "Muerte" with its forward.
         Commands.Run("move PlayerObjetivo 7 0 4.5");
         Commands.Run("move Player 7 0 4.5");
@@ -83,7 +71,7 @@ public class PlayerTests
     [Fact]
     public void ShelterOpensForThePlayerAndKeepsItSafe()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         Commands.Run("key LeftArrow");
         Play.Frames(300);
         Assert.Equal(0.1f, Commands.Find("RefugioPuerta").transform.localScale.x, 3);
@@ -97,7 +85,7 @@ public class PlayerTests
     [Fact]
     public void ElevatorCabinEndsTheLevelAndGoesDown()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         Commands.Run("key RightArrow");
         Play.Frames(350);
         Assert.False(Active("Player"));
@@ -123,7 +111,7 @@ public class PlayerTests
     [Fact]
     public void SwipeNeedsTheMinimumDistanceAndGoesAlongItsLongerAxis()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         Commands.Run("swipe 640 300 640 304");
         Assert.Equal(Vector3.zero, At("PlayerObjetivo"));
         Commands.Run("swipe 300 300 900 400");
@@ -133,7 +121,7 @@ public class PlayerTests
     [Fact]
     public void RunningWhileStandingOnlyChangesTheSpeed()
     {
-        StartLevel();
+        StartLevel("Nivel1");
         Play.Tap("BotonCorrer");
         Assert.Equal(4f, Player.GetComponent<AIPath>().speed);
         Assert.True(Animation() != "run" && !Playing("SonidoCorrer") && !Noise());

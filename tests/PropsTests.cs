@@ -2,20 +2,14 @@
 // trap and the coconut grid (CocosPlacement). Then the rules their jobs rest on.
 using UnityEngine;
 using Xunit;
+using static Play;
 
 public class PropsTests
 {
     static GameObject Get(string name) { return Commands.Find(name); }
     static Vector3 Camera() { return Get("Main Camera").transform.position; }
-    static bool Sounding(string name) { return Get(name).GetComponent<AudioSource>().isPlaying; }
     static bool Emitting() { return Get("Fuego").GetComponent<ParticleEmitter>().emit; }
     static bool TrapCollider() { return Get("TrampaFuego").GetComponent<BoxCollider>().enabled; }
-
-    /// <summary>A custom event as the game's graphs send it (the player's death, the elevator).</summary>
-    static void Send(string name)
-    {
-        new uScriptAct_SendCustomEvent().SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, Get("Main Camera"));
-    }
 
     /// <summary>The level started again with camera settings saved by an earlier play.</summary>
     static void StartWithSaved(float height, bool follow)
@@ -57,14 +51,14 @@ public class PropsTests
         Commands.Run("move Player 30 0 0");
         Commands.Run("move Player 30 0 3");
         Commands.Run("move Player 30 0 0");
-        Assert.True(Sounding("SonidoMina"));
+        Assert.True(Playing("SonidoMina"));
         Assert.False(Get("X1").activeSelf);
         Play.Frames(56);
-        Assert.False(Sounding("SonidoMina"));
+        Assert.False(Playing("SonidoMina"));
         Assert.True(Get("X1").activeSelf);
         Assert.True(Get("X1").GetComponent<ParticleSystem>().isPlaying);
         Assert.False(Get("MinaCuerpo").GetComponent<Renderer>().enabled);
-        Assert.True(Sounding("SonidoExplosion"));
+        Assert.True(Playing("SonidoExplosion"));
         Assert.True(Get("X1").GetComponent<BoxCollider>().enabled);
         Assert.NotEqual(new Vector3(0f, 8f, 0f), Camera());
         Play.Frames(20);
@@ -138,7 +132,7 @@ public class PropsTests
         Play.Frames(2);
         Commands.Run("move Player 30 0 0");
         Play.Frames(80);
-        Assert.False(Sounding("SonidoMina"));
+        Assert.False(Playing("SonidoMina"));
         Assert.True(Get("Mina").activeSelf);
         Assert.False(Get("X1").activeSelf);
     }

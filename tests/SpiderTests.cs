@@ -2,6 +2,7 @@
 // and commands (the player is put into the pen with `move`), then the rules the jobs rest on.
 using UnityEngine;
 using Xunit;
+using static Play;
 
 public class SpiderTests
 {
@@ -9,18 +10,7 @@ public class SpiderTests
     static Spider Graph(string spider) { return Find(spider).GetComponent<Spider_Component>().ExposedVariables; }
     static bool Shown(GameObject marker) { return marker.activeInHierarchy; }
     static string Animation(string name) { return Find(name).GetComponent<Animation>().Playing; }
-    static bool Playing(string name) { return Find(name).GetComponent<AudioSource>().isPlaying; }
-    static Vector3 At(string name) { return Find(name).transform.position; }
     static AIPath Path(string spider) { return Find(spider).GetComponent<AIPath>(); }
-
-    /// <summary>A level whose countdown is over: "Empezar" has been sent.</summary>
-    static void StartLevel()
-    {
-        Host.Start("Nivel5");
-        Play.Frames(2);
-        Play.Tap("Start");
-        Play.Frames(150);
-    }
 
     /// <summary>The player and its target put at a spot, as a person types it.</summary>
     static void PutPlayer(string x, string z)
@@ -32,7 +22,7 @@ public class SpiderTests
     /// <summary>The player, running, heard by the spiders as it runs half a unit in the pen.</summary>
     static void RunInThePen()
     {
-        StartLevel();
+        StartLevel("Nivel5");
         Play.Tap("BotonCorrer");
         Commands.Run("move PlayerObjetivo 3 0 6.5");
         Commands.Run("move Player 3 0 6");
@@ -52,7 +42,7 @@ public class SpiderTests
     [Fact]
     public void AfterEmpezarASpiderIdlesThenWalksFromPointToPoint()
     {
-        StartLevel();
+        StartLevel("Nivel5");
         Play.Frames(145);
         Assert.Equal(("idle", new Vector3(4.5f, 0, 7.5f)), (Animation("Arana2"), At("Arana2")));
         Play.Frames(15);
@@ -65,7 +55,7 @@ public class SpiderTests
     [Fact]
     public void SeeingThePlayerAheadRaisesTheAlarmAndTheChase()
     {
-        StartLevel();
+        StartLevel("Nivel5");
         PutPlayer("3", "4.5");
         Assert.True(Shown(Graph("Arana1").Exclamacion));
         Assert.Equal(1, Find("Canvas").GetComponent<UI_Component>().SpiderAlerta);
@@ -89,7 +79,7 @@ public class SpiderTests
     [Fact]
     public void TouchingThePlayerKillsIt()
     {
-        StartLevel();
+        StartLevel("Nivel5");
         PutPlayer("3", "4.5");
         Play.Frames(80);
         Assert.Equal("ataque1", Animation("Arana1"));
@@ -115,7 +105,7 @@ public class SpiderTests
     [Fact]
     public void ThePenWallsHideThePlayerOnTheOpenColumn()
     {
-        StartLevel();
+        StartLevel("Nivel5");
         Commands.Run("key UpArrow");
         Play.Frames(250);
         Assert.True(At("Player").z > 4.5f);
@@ -126,7 +116,7 @@ public class SpiderTests
     [Fact]
     public void AWalkingPlayerIsNotHeard()
     {
-        StartLevel();
+        StartLevel("Nivel5");
         PutPlayer("3", "6");
         Commands.Run("move PlayerObjetivo 3 0 7");
         Play.Frames(20);

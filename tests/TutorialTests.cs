@@ -3,13 +3,11 @@
 // example's level scenes and commands.
 using UnityEngine;
 using Xunit;
+using static Play;
 
 public class TutorialTests
 {
     static GameObject Get(string name) { return Commands.Find(name); }
-    static bool Active(string name) { return Get(name).activeInHierarchy; }
-    static Vector3 Local(string name) { return Get(name).transform.localPosition; }
-    static Vector3 World(string name) { return Get(name).transform.position; }
 
     /// <summary>p lies on the way from a to b, at neither end: the hint is on the move. Returns the
     /// share of the way done.</summary>
@@ -45,10 +43,10 @@ public class TutorialTests
         Play.Frames(135);
         Assert.False(Active("FlechaIzq") || Active("FlechaDer"));
         Moving(Local("FlechaCambiarCamara"), t.CCI, t.CCF);
-        Assert.Equal(t.Pini, World("Objeto"));
+        Assert.Equal(t.Pini, At("Objeto"));
         Play.Frames(135);
         Assert.False(Active("FlechaCambiarCamara"));
-        Moving(World("Objeto"), t.Pini, t.Pfin);
+        Moving(At("Objeto"), t.Pini, t.Pfin);
     }
 
     [Fact]
@@ -59,14 +57,14 @@ public class TutorialTests
         Moving(Local("FlechaCorrer"), t.CCI, t.CCF);
         Play.Frames(110);
         Assert.True(Active("FlechaCorrer"));
-        Assert.Equal(t.Pini, World("Objeto"));
+        Assert.Equal(t.Pini, At("Objeto"));
         Play.Frames(25);
         Assert.False(Active("FlechaCorrer"));
-        Moving(World("Objeto"), t.Pini, t.Pfin);
+        Moving(At("Objeto"), t.Pini, t.Pfin);
         Play.Frames(1000);
-        Vector3 later = World("Objeto");
+        Vector3 later = At("Objeto");
         Play.Frames(5);
-        Assert.NotEqual(later, World("Objeto"));
+        Assert.NotEqual(later, At("Objeto"));
     }
 
     [Fact]
@@ -74,11 +72,11 @@ public class TutorialTests
     {
         StartAndPressEscape(4);
         var t = Get("Tutorial").GetComponent<Tutorial4_Component>();
-        Assert.Equal(Moving(World("Objeto1"), t.Pini1, t.Pfin1), Moving(World("Objeto2"), t.Pini2, t.Pfin2), 4);
-        Assert.Equal(t.Pini3, World("Objeto3"));
+        Assert.Equal(Moving(At("Objeto1"), t.Pini1, t.Pfin1), Moving(At("Objeto2"), t.Pini2, t.Pfin2), 4);
+        Assert.Equal(t.Pini3, At("Objeto3"));
         Play.Frames(135);
         Assert.False(Active("Objeto1") || Active("Objeto2"));
-        Moving(World("Objeto3"), t.Pini3, t.Pfin3);
+        Moving(At("Objeto3"), t.Pini3, t.Pfin3);
     }
 
     [Fact]
@@ -88,7 +86,7 @@ public class TutorialTests
         var t = Get("Tutorial").GetComponent<Tutorial3_Component>();
         Play.Frames(300);
         Assert.Equal(t.CCI, Local("FlechaCorrer"));
-        Assert.Equal(t.Pini, World("Objeto"));
+        Assert.Equal(t.Pini, At("Objeto"));
         Assert.True(Active("FlechaCorrer"));
     }
 }

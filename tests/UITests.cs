@@ -3,36 +3,12 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 public class UITests
 {
     static UI_Component Ui { get { return GameObject.Find("Canvas").GetComponent<UI_Component>(); } }
-    static bool Active(string name) { return Commands.Find(name).activeInHierarchy; }
-    static bool Playing(string name) { return Commands.Find(name).GetComponent<AudioSource>().isPlaying; }
 
-    static string Text(string name) { return Commands.Find(name).GetComponent<UnityEngine.UI.Text>().text; }
-
-    /// <summary>The level started as a player starts it: Start tapped, the countdown over.</summary>
-    static void StartLevel(string scene)
-    {
-        Host.Start(scene);
-        Play.Tap("Start");
-        Play.Frames(200);
-    }
-
-    /// <summary>A custom event sent to every object, as Player ("GameOver") and Ascensor ("LevelCompleted") send it.</summary>
-    static void Send(string eventName)
-    {
-        new uScriptAct_SendCustomEvent().SendCustomEvent(eventName, uScriptCustomEvent.SendGroup.All, GameObject.Find("_uScript"));
-    }
-
-    /// <summary>The custom events heard from now on, by name.</summary>
-    static List<string> Listen()
-    {
-        var heard = new List<string>();
-        new GameObject("Oyente").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
-        return heard;
-    }
 
     [Fact]
     public void StartCountsDownThenStartsTheGame()
@@ -128,7 +104,6 @@ public class UITests
         Assert.Equal(13, PlayerPrefs.GetInt("NivelesDesbloqueados"));
     }
 
-    static Vector3 Local(string name) { return Commands.Find(name).transform.localPosition; }
 
     [Fact]
     public void SiguienteClosesTheDoorsThenLoadsTheNextLevel()
