@@ -1,8 +1,8 @@
-// The first two scenes. "Cookies" makes the "API" object (ads every third scene start, the app's
-// bundle id), keeps it across loads and goes on to "MenuPrincipal". "MenuPrincipal" is the lift
-// menu on "Canvas" (UIMainMenu, UICrossPromotion) with every object the two graphs find by name.
-// The UI camera "Camera" sees the canvas one unit a pixel: a point (x, y) of the canvas is the
-// screen point (640 + x, 360 + y). README lists where the buttons are.
+// The first two scenes. "Cookies" makes the "API" object (ads every third scene start, the
+// interstitial plug-in, the app's bundle id), keeps it across loads and goes on to "MenuPrincipal".
+// "MenuPrincipal" is the lift menu on "Canvas" (UIMainMenu, UICrossPromotion) with every object
+// the two graphs find by name. The UI camera "Camera" sees the canvas one unit a pixel: a point
+// (x, y) of the canvas is the screen point (640 + x, 360 + y). README lists where the buttons are.
 using System;
 using UnityEngine;
 using UnityEngine.UI;
@@ -18,6 +18,7 @@ public static partial class Scenes
         var api = new GameObject("API");
         api.AddComponent<GoogleAnalytics>().bundleID = BundleID;
         api.AddComponent<API_Component>().UnityAdsID = "1000000";
+        api.AddComponent<InterstitialAds>();
         UnityEngine.Object.DontDestroyOnLoad(api);
         Application.LoadLevel("MenuPrincipal");
     }

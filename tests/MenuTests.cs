@@ -159,43 +159,41 @@ public class MenuTests
         Assert.DoesNotContain("Advertisement", Printed(() => Play.Frames(1)));
         List<string> heard = Listen();
         Assert.Contains("Advertisement.Initialize: 1000000", Printed(() => Play.Frames(1)));
-        Assert.Equal(new[] { "RequestInterstitial" }, heard);
+        Assert.Contains("RequestInterstitial", heard);
     }
 
     [Fact]
-    public void EveryThirdSceneStartShowsAnAd()
+    public void EveryThirdSceneStartShowsAnAdTheInterstitialAndUnityAdsByTurns()
     {
         OpenLift();
-        string printed = Printed(() =>
+        Play.Tap("AbrirPuertas");
+        Play.Frames(200);
+        var ads = new List<string>();
+        for (int start = 3; start <= 6; start++)
         {
-            Play.Tap("AbrirPuertas");
-            Play.Frames(200);
+            string printed = Printed(() =>
+            {
+                Play.Tap("Start");
+                Play.Frames(200);
+                Play.Tap("Pausa");
+                Play.Tap("Restart");
+                Play.Frames(130);
+            });
             Assert.Equal("Nivel1", Engine.LoadedScene);
-            Play.Tap("Start");
-            Play.Frames(200);
-            Play.Tap("Pausa");
-            Play.Tap("MenuPrincipal");
-            Play.Frames(150);
-        });
-        Assert.Equal("MenuPrincipal", Engine.LoadedScene);
-        Assert.Equal(new[] { "Advertisement.Show: default zone" }, printed.Split(Environment.NewLine).Where(l => l.StartsWith("Advertisement")));
+            ads.Add(string.Join(" ", printed.Split(Environment.NewLine).Where(l => l.Contains(".Show"))));
+        }
+        Assert.Equal(new[] { "InterstitialAds.Show", "", "", "Advertisement.Show: default zone" }, ads);
     }
 
     [Fact]
-    public void AnAdPrefersTheInterstitialThenUnityAdsByTurns()
+    public void WithNoInterstitialReadyTheInterstitialTurnRequestsOneAndShowsUnityAds()
     {
         StartMenu();
         List<string> heard = Listen();
-        Send("InterstitialReady");
-        Assert.Equal("", Printed(() => Send("API")));
-        Assert.Contains("ShowInterstitial", heard);
-        heard.Clear();
-        Assert.Contains("Advertisement.Show", Printed(() => Send("API")));
-        Assert.Empty(heard.Where(e => e != "API"));
         Send("InterstitialNotReady");
-        Assert.Contains("Advertisement.Show", Printed(() => Send("API")));
-        Assert.DoesNotContain("ShowInterstitial", heard);
+        Assert.Equal("Advertisement.Show: default zone", Printed(() => Send("API")).Trim());
         Assert.Contains("RequestInterstitial", heard);
+        Assert.DoesNotContain("ShowInterstitial", heard);
     }
 
     [Fact]
