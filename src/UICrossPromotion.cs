@@ -1166,9 +1166,9 @@ public class UICrossPromotion : uScriptLogic
                               if (true == test_0) { Relay_Create_25(); }
                               }
                               /// <summary>
-                              /// Polled every frame. The sprite is built only on OutFinished, so
-                              /// the loop does not move on until this icon's request has finished,
-                              /// which keeps one request at a time.
+                              /// Polled every frame. The sprite is built on OutFinished; on OutError
+                              /// the cell keeps the template's image and the loop moves on. Either
+                              /// way it waits for this icon's request, which keeps one at a time.
                               /// </summary>
                               private void Relay_Driven_12()
                               {
@@ -1179,6 +1179,8 @@ public class UICrossPromotion : uScriptLogic
                                     local_13_UnityEngine_Texture2D = (UnityEngine.Texture2D)logic_uScriptAct_WebTexture_Result_12; //Assigned in uScriptAct_WebTexture_12->uScriptAct_WebTexture_12.Driven
                                     bool test_0 = logic_uScriptAct_WebTexture_uScriptAct_WebTexture_12.OutFinished;
                                     if (true == test_0) { Relay_Create_25(); }
+                                    bool test_1 = logic_uScriptAct_WebTexture_uScriptAct_WebTexture_12.OutError;
+                                    if (true == test_1) { Relay_In_6(); }
                                  }
                               }
                               /// <summary>
