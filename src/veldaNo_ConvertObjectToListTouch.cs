@@ -32,8 +32,8 @@ public class veldaNo_ConvertObjectToListTouch : uScriptLogic
       }
       else
       {
-         // Calls GetType on Target, so a null Target throws here.
-         uScriptDebug.Log("[Convert Object To List (Touch)] type of" + Target.GetType() + " not supported in Target.", uScriptDebug.Type.Warning);
+         // A null Target is reported as "null" rather than by its type.
+         uScriptDebug.Log("[Convert Object To List (Touch)] type of" + (Target == null ? "null" : Target.GetType().ToString()) + " not supported in Target.", uScriptDebug.Type.Warning);
       }
    }
 }
