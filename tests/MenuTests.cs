@@ -133,6 +133,19 @@ public class MenuTests
     }
 
     [Fact]
+    public void AnIconThatFailsToLoadLeavesTheRestOfTheGridBuilt()
+    {
+        using (var server = new GameListServer("com.other.one", "missing.icon", "com.other.two"))
+        {
+            server.StartMenu();
+            Transform grid = GameObject.Find("CrossPromotion").transform;
+            string[] cells = Enumerable.Range(0, grid.childCount).Select(i => grid.GetChild(i).name).ToArray();
+            Assert.Equal(new[] { "com.other.one", "missing.icon", "com.other.two" }, cells);
+            Assert.Null(GameObject.Find("CrossPromotionGame"));
+        }
+    }
+
+    [Fact]
     public void MasJuegosOpensThePanelWhereACellOpensItsStorePage()
     {
         using (var server = new GameListServer("com.other.one", "com.other.two"))
@@ -208,7 +221,7 @@ public class MenuTests
         Assert.Equal("0", Floor());
     }
 
-    /// <summary>Serves the cross-promotion list ("id,iconURL;…") and 128×128 PNG icons on 127.0.0.1.</summary>
+    /// <summary>Serves the cross-promotion list ("id,iconURL;…") and 128×128 PNG icons on 127.0.0.1; "missing.*" icons answer 404.</summary>
     sealed class GameListServer : IDisposable
     {
         readonly HttpListener http = new HttpListener();
@@ -234,6 +247,7 @@ public class MenuTests
                 try { context = await http.GetContextAsync(); }
                 catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException) { return; }
                 byte[] body = context.Request.Url.AbsolutePath == "/list" ? System.Text.Encoding.UTF8.GetBytes(list) : Png(128);
+                if (context.Request.Url.AbsolutePath.StartsWith("/missing")) context.Response.StatusCode = 404;
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
             }
