@@ -140,9 +140,9 @@ public partial class Player : uScriptLogic
     }
 
     /// <summary>
-    /// Whether component 350 is enabled or disabled, the chain then goes on to start the dust
-    /// particles and the footstep audio through Relay_Play_351. Walking and running differ only in
-    /// this flag and in the animation.
+    /// Walking disables component 350. Only the SetTrue outlet leads on to Relay_Play_351, so the
+    /// walk branch starts neither the dust particles nor the footstep audio: walking is the quiet,
+    /// stealth mode.
     /// </summary>
     private void Relay_False_349()
     {
@@ -430,8 +430,7 @@ public partial class Player : uScriptLogic
     }
 
     /// <summary>
-    /// Both setters follow the SetTrue outlet, so the idle chain continues whichever way the flag
-    /// was written.
+    /// Both setters test the SetTrue outlet, so only the True variant goes on to the idle chain.
     /// </summary>
     private void Relay_True_381()
     {
@@ -456,7 +455,7 @@ public partial class Player : uScriptLogic
     }
 
     /// <summary>
-    /// The True and False variants both follow the SetFalse outlet into Relay_In_364.
+    /// Both variants test the SetFalse outlet, so only the False variant goes on to Relay_In_364.
     /// </summary>
     private void Relay_True_382()
     {
@@ -634,7 +633,8 @@ public partial class Player : uScriptLogic
     }
 
     /// <summary>
-    /// Either value written to isKinematic leads on to Relay_In_294 through the SetFalse outlet.
+    /// Both variants test the SetFalse outlet, so only writing false to isKinematic leads on to
+    /// Relay_In_294.
     /// </summary>
     private void Relay_True_406()
     {
