@@ -35,9 +35,12 @@ public class uScriptAct_AddTorque2D : uScriptLogic
                 Force *= Scale;
             }
 
-            // UseForceMode and ForceModeType are accepted but not passed on, so the torque always
-            // uses the default mode.
-            Target.rigidbody2D.AddTorque(Force);
+            // Without UseForceMode the one-argument overload uses the default ForceMode2D.Force;
+            // ForceModeType's Force and Impulse carry the same values as ForceMode2D's.
+            if( UseForceMode )
+                Target.rigidbody2D.AddTorque(Force, (ForceMode2D)ForceModeType);
+            else
+                Target.rigidbody2D.AddTorque(Force);
         }
         else
         {

@@ -223,6 +223,8 @@ public class NodeTests
         Rigidbody2D rb2 = body.AddComponent<Rigidbody2D>();
         new uScriptAct_AddTorque2D().In(body, 5f, 3f, false, ForceMode.Force);
         Assert.Equal(15f * Time.fixedDeltaTime * Mathf.Rad2Deg, rb2.angularVelocity, 3);
+        new uScriptAct_AddTorque2D().In(body, 5f, 3f, true, ForceMode.Impulse);
+        Assert.Equal(15f * (Time.fixedDeltaTime + 1f) * Mathf.Rad2Deg, rb2.angularVelocity, 3);
         new uScriptAct_GetRigidBody2D().In(body, out Rigidbody2D found);
         Assert.Same(rb2, found);
 
